@@ -1,0 +1,4 @@
+namespace FT {
+    public class BasePageUI : System.Web.UI.Page {
+    }
+}

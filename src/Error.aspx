@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<html><body>The transaction could not be processed.</body></html>
